@@ -46,10 +46,9 @@ namespace Task2
                 // (3,4) give 5.
                 c = Math.Sqrt(Math.Pow((a - x), 2) + Math.Pow((b - y), 2));
 
-                // Exact equality on doubles, so a point counts as on the circle (0) only when the
-                // computed distance matches r bit for bit; a near miss from rounding in Sqrt falls
-                // into 1 or 2.
-                if (c == r)
+                // Decimals and Sqrt round in doubles, so a point counts as on the circle (0) when its
+                // distance differs from r by a billionth of r at most; a farther one falls into 1 or 2.
+                if (Math.Abs(c - r) <= r * 1e-9)
                     Console.Write(0 + " ");
                 else if (c < r)
                     Console.Write(1 + " ");

@@ -7,13 +7,15 @@ namespace Task2.Tests
 {
     public class ProgramTests
     {
-        [Fact]
-        public void WritesOnInsideOutsideForEachPointInOrder()
+        [Theory]
+        [InlineData("1 1\n5", "0 0\n1 6\n6 6", "1 0 2 ")]
+        [InlineData("1.1 2.2\n0.5", "1.4 2.6", "0 ")]
+        public void WritesOnInsideOutsideForEachPointInOrder(string circleLines, string pointLines, string expected)
         {
             string circle = Path.GetTempFileName();
             string points = Path.GetTempFileName();
-            File.WriteAllLines(circle, new[] { "1 1", "5" });
-            File.WriteAllLines(points, new[] { "0 0", "1 6", "6 6" });
+            File.WriteAllText(circle, circleLines);
+            File.WriteAllText(points, pointLines);
 
             StringWriter output = new StringWriter();
             TextWriter console = Console.Out;
@@ -29,7 +31,7 @@ namespace Task2.Tests
                 File.Delete(points);
             }
 
-            Assert.Equal("1 0 2 ", output.ToString());
+            Assert.Equal(expected, output.ToString());
         }
     }
 }
