@@ -5,23 +5,23 @@ namespace Task2
 {
     class Program
     {
-        static void Main(string[] fileOne)
+        static void Main(string[] args)
         {
-            string[] infile = File.ReadAllLines(fileOne[0]);
-            string[] pointcoord = File.ReadAllLines(fileOne[1]);
+            string[] circleLines = File.ReadAllLines(args[0]);
+            string[] pointLines = File.ReadAllLines(args[1]);
             
-            double[] cord = new double [2];
+            double[] point = new double [2];
             double[] center = new double[2];
 
-            for (int i = 0; i < pointcoord.Length; i++)
+            for (int i = 0; i < pointLines.Length; i++)
             {
-                string temp1 = pointcoord[i];
-                string[] temp2 = temp1.Split(' ');
+                string pointLine = pointLines[i];
+                string[] pointParts = pointLine.Split(' ');
 
                 // The circle file is re-read and re-parsed on every point; line 0 holds "x y",
                 // line 1 the radius.
-                string temp3 = infile[0];
-                string[] temp4 = temp3.Split(' ');
+                string centerLine = circleLines[0];
+                string[] centerParts = centerLine.Split(' ');
 
                 double x;
                 double y;
@@ -30,17 +30,17 @@ namespace Task2
                 double b;
                 double c;
 
-                for (int j = 0; j < cord.Length; j++)
-                    cord[j] = Convert.ToDouble(temp2[j]);
+                for (int j = 0; j < point.Length; j++)
+                    point[j] = Convert.ToDouble(pointParts[j]);
 
                 for (int j = 0; j < center.Length; j++)
-                    center[j] = Convert.ToDouble(temp4[j]);
+                    center[j] = Convert.ToDouble(centerParts[j]);
 
-                r = Convert.ToDouble(infile[1]);
+                r = Convert.ToDouble(circleLines[1]);
                 x = center[0];
                 y = center[1];
-                a = cord[0];
-                b = cord[1];
+                a = point[0];
+                b = point[1];
 
                 // Euclidean distance from the point to the centre, e.g. centre (0,0) and point
                 // (3,4) give 5.
